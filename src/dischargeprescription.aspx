@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/template/base.master" AutoEventWireup="false"
-    CodeFile="dischargeprescription.aspx.cs" Inherits="EMR_DischargePrescription" %>
+    CodeBehind="dischargeprescription.aspx.cs" Inherits="EMR_DischargePrescription" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     </asp:Content>
@@ -130,15 +130,14 @@
                                         <th style="width: 5%" nowrap>
                                             Route
                                         </th>
-                                        <th style="width: 10%" nowrap>
-                                            Duration
-                                        </th>
                                         <th style="width: 15%">
                                             Remarks
                                         </th>
+                                        <th style="width: 10%" nowrap>
+                                            Duration
+                                        </th>
                                     </tr>
                                 </thead>
-                            </table>
                         </HeaderTemplate>
                         <ItemTemplate>
                             <tr class="TableData">
@@ -178,6 +177,9 @@
                                 </td>
                             </tr>
                         </ItemTemplate>
+                        <FooterTemplate>
+                            </table>
+                        </FooterTemplate>
                     </asp:Repeater>
                 </div>
             </div>

@@ -1,7 +1,8 @@
 using Microsoft.VisualBasic;
 using System;
+using System.Data;
+using System.Web.UI.WebControls;
 using Prescription;
-using DrugInteraction;
 
 public partial class EMR_DischargePrescription : System.Web.UI.Page
 {
@@ -21,6 +22,23 @@ public partial class EMR_DischargePrescription : System.Web.UI.Page
         if (!Page.IsPostBack)
         {
             BindgridExternalPrescription();
+        }
+    }
+
+    /// <summary>
+    /// Binds the items of the admission named by the query string IPNo to the list that this page
+    /// holds: rptPrescriptionList here, rptOtherAdv on the page class at ~/EMR/ (the other is null).
+    /// </summary>
+    private void BindgridExternalPrescription()
+    {
+        DataTable items = OtherPrescription.GetItems(Request.QueryString["IPNo"]);
+        foreach (Repeater list in new Repeater[] { rptPrescriptionList, rptOtherAdv })
+        {
+            if (list != null)
+            {
+                list.DataSource = items;
+                list.DataBind();
+            }
         }
     }
 }

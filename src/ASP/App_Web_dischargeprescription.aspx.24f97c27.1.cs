@@ -13,6 +13,217 @@ namespace ASP {
     /// </summary>
     public partial class emr_dischargeprescription_aspx : EMR_DischargePrescription {
 
+        protected new global::System.Web.UI.HtmlControls.HtmlButton btneRxAuthView;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public emr_dischargeprescription_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/EMR/dischargeprescription.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
+        /// <summary>
+        /// Names the master page and hands it the content of its cphBody placeholder.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(emr_dischargeprescription_aspx @__ctrl) {
+            @__ctrl.MasterPageFile = "~/template/base.master";
+            this.AddContentTemplate("cphBody", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
+
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+            @__parser.AddParsedSubObject(this.@__BuildControldivErx());
+            @__parser.AddParsedSubObject(this.@__BuildControlUpdatePanel5());
+            @__parser.AddParsedSubObject(this.@__BuildControldivMultiFreqTable());
+            @__parser.AddParsedSubObject(this.@__BuildControlbtnShowPrint());
+            @__parser.AddParsedSubObject(this.@__BuildControlbtSave());
+            @__parser.AddParsedSubObject(this.@__BuildControlhdnOpnKey());
+            @__parser.AddParsedSubObject(this.@__BuildControlhdnAutoCalculation());
+            @__parser.AddParsedSubObject(this.@__BuildControlhdnFilterOption());
+            @__parser.AddParsedSubObject(this.@__BuildControlhdnOnceOnly());
+            @__parser.AddParsedSubObject(this.@__BuildControlhdnCVSlno());
+            @__parser.AddParsedSubObject(this.@__BuildControlhidPending());
+        }
+        
+        /// <summary>
+        /// Builds the popup's header. It opens the table that the footer closes, with a heading for
+        /// each cell of the rows and of the footer's entry row.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control120(System.Web.UI.Control __ctrl) {
+
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    <table width=\"100%\">\r\n                                        <tr class=\"TableHeader\">\r\n                                            <th>SL#</th>\r\n                                            <th style=\"width: 20%\">Dose</th>\r\n                                            <th style=\"width: 10%\">Unit</th>\r\n                                            <th style=\"width: 20%\">Frequency</th>\r\n                                            <th style=\"width: 40%\">Duration</th>\r\n                                            <th></th>\r\n                                        </tr>\r\n                                    "));
+        }
+        
+        /// <summary>
+        /// Opens the row and its first cell with the row number. The hidden field beside it keeps
+        /// the row's ItemSlNo, the same value the delete button carries.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control122() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                        <tr>\r\n                                            <td>\r\n                                                ");
+            @__ctrl.SetStaticString(1, "\r\n                                                ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control122);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control122(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(Container.ItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control123() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "hidden");
+            @__ctrl.ID = "hdnMultiSlNo";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control123);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control123(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "ItemSlNo" }, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control124() {
+            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "text");
+            @__ctrl.ID = "txtMultiDose";
+            @__ctrl.Attributes.Add("class", "Mandatory MultiDischFreqFooterControl");
+            @__ctrl.Attributes.Add("style", "width: 70%; text-align: right");
+            @__ctrl.Attributes.Add("onkeypress", "return numDotOnly(event);");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control124);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control124(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputText target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputText)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "SelMultiDose" }, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        /// <summary>
+        /// Closes the dose cell and opens the unit cell with the unit's text, as the footer's label
+        /// shows it.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control125() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            </td>\r\n                                            <td style=\"color: black; width: 10%\">\r\n                                                ");
+            @__ctrl.SetStaticString(1, "\r\n                                                ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control125);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control125(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, this.Server.HtmlEncode(System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "SelMultiUom" }, null), System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control126() {
+            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "text");
+            @__ctrl.ID = "txtMultiUom";
+            @__ctrl.Attributes.Add("style", "width: 90%; display: none");
+            @__ctrl.Disabled = true;
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control126);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control126(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputText target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputText)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "SelMultiUom" }, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control127() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "hidden");
+            @__ctrl.ID = "hdnMultiUomCode";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control127);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control127(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "SelMultiUomCode" }, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control128() {
+            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "text");
+            @__ctrl.Name = "txtMultiFrequency";
+            @__ctrl.Attributes.Add("spellcheck", "false");
+            @__ctrl.Attributes.Add("autocomplete", "off");
+            @__ctrl.ID = "txtMultiFrequency";
+            @__ctrl.Attributes.Add("style", "width: 70%;");
+            @__ctrl.MaxLength = 40;
+            @__ctrl.Attributes.Add("class", "Mandatory MultiDischFreqFooterControl");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control128);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control128(object sender, System.EventArgs e) {
+
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputText target;
+            target = ((System.Web.UI.HtmlControls.HtmlInputText)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] { "SelMultiFrequency" }, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
         /// <summary>
         /// Builds the hidden field that carries a row's frequency code back to the server on
         /// postback. Its ID only has to be unique within one RepeaterItem, because each item is a
@@ -563,6 +774,28 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                        </" +
                         "tr>\r\n                                        </table> </tbody>\r\n                  " +
                         "                  "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdnGenCode() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hdnGenCode = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "hidden");
+            @__ctrl.ID = "hdnGenCode";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdnMedCode() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hdnMedCode = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "hidden");
+            @__ctrl.ID = "hdnMedCode";
+            return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -6,13 +6,346 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using CylazaFx40.Sysatro.CAS.Core;
-using CylazaFx40.Sysatro.CAS.Domain;
 
 namespace ASP
 {
     public partial class emr_dischargeprescription_aspx : global::EMR_DischargePrescription {
         
+        /// <summary>
+        /// Builds the header of the other-advice grid. It opens the table that the footer closes,
+        /// with one heading for each cell of the item row and the footer's entry row.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control225(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <table id=\"tblOthAdv\" width=\"100%\">\r\n                                <thead>\r\n                                    <tr class=\"TableHeader\">\r\n                                        <th style=\"width:5%\">\r\n                                            SL#\r\n                                        </th>\r\n                                        <th>\r\n                                            Medicine Name\r\n                                        </th>\r\n                                        <th style=\"width: 5%;\">\r\n                                            Dosage\r\n                                        </th>\r\n                                        <th style=\"width: 10%\" nowrap>\r\n                                            Frequency\r\n                                        </th>\r\n                                        <th style=\"width: 5%\" nowrap>\r\n                                            Route\r\n                                        </th>\r\n                                        <th style=\"width: 15%\">\r\n                                            Remarks\r\n                                        </th>\r\n                                        <th style=\"width: 10%\" nowrap>\r\n                                            Duration\r\n                                        </th>\r\n                                        <th style=\"width: 5%\">\r\n                                        </th>\r\n                                    </tr>\r\n                                </thead>\r\n                        "));
+        }
+
+        /// <summary>
+        /// The bound literals of one other-advice row each close the previous cell and open their
+        /// own, so the row's cells follow the header's: row number, name, dosage, frequency,
+        /// route, remark and period. Text is HTML-encoded; a dosage or period of 0 shows blank
+        /// while its hidden field keeps the value.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control227() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                            <tr class=\"TableData\">\r\n                                <td>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control227);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control227(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(Container.ItemIndex + 1, global::System.Globalization.CultureInfo.CurrentCulture));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control228() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthItemSlno";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control228);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control228(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthItemSlno"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control229() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control229);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control229(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, this.Server.HtmlEncode(System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthMedName"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control230() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hidothMedname";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control230);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control230(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthMedName"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control231() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control231);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control231(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, (System.Convert.ToDouble(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthDosage"}, null), global::System.Globalization.CultureInfo.CurrentCulture) == 0 ? "" : System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthDosage"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control232() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthDosage";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control232);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control232(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthDosage"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control233() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control233);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control233(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, this.Server.HtmlEncode(System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthFreq"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control234() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthFreq";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control234);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control234(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthFreq"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control235() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthFreqCode";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control235);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control235(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthFreqCode"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control236() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control236);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control236(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, this.Server.HtmlEncode(System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthRoute"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control237() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthRoute";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control237);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control237(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthRoute"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control238() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthRouteCode";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control238);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control238(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthRouteCode"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control239() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control239);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control239(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, this.Server.HtmlEncode(System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthRemark"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control240() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthRemark";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control240);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control240(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthRemark"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control241() {
+            System.Web.UI.DataBoundLiteralControl __ctrl;
+            __ctrl = new System.Web.UI.DataBoundLiteralControl(3, 2);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                </td>\r\n                                <td nowrap>\r\n                                    ");
+            __ctrl.SetStaticString(1, "\r\n                                    ");
+            __ctrl.SetStaticString(2, "\r\n                                    ");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control241);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control241(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, (System.Convert.ToDouble(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthPeriod"}, null), global::System.Globalization.CultureInfo.CurrentCulture) == 0 ? "" : System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthPeriod"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+            target.SetDataBoundString(1, this.Server.HtmlEncode(System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthPeriodTypeDesc"}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control242() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthPeriod";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control242);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control242(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(global::Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "OthPeriod"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control243() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            __ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("type", "hidden");
+            __ctrl.ID = "hdnOthPeriodTypedesc";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control243);
+            return __ctrl;
+        }
+
         /// <summary>
         /// Copies the row's "OthPeriodTypeDesc" value into the hidden field. The lookup is
         /// late-bound by column name, so the bound row object must have an indexer that accepts

@@ -515,6 +515,15 @@ namespace ASP
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control207);
             return @__ctrl;
         }
+        
+        public void __DataBinding__control207(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.RepeaterItem Container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "PrevFavourite"}, null), System.Globalization.CultureInfo.CurrentCulture);
+        }
     }
 }
 
