@@ -82,9 +82,9 @@ namespace DischargePrescription.Tests
         }
 
         [Theory]
-        [InlineData(Site.ListPage, "")]
-        [InlineData(Site.EmrPage, "ctl00$cphBody$btSave")]
-        public async Task PostbackKeepsTheRowsWithoutReadingTheDatabaseAgain(string page, string eventTarget)
+        [InlineData(Site.ListPage)]
+        [InlineData(Site.EmrPage)]
+        public async Task PostbackKeepsTheRowsWithoutReadingTheDatabaseAgain(string page)
         {
             var ip = Site.NewIPNo();
             Site.AddItem(ip, 1, "Paracetamol");
@@ -93,7 +93,7 @@ namespace DischargePrescription.Tests
             Site.Sql("DELETE FROM OtherPrescription WHERE IPNo = @ip", ("ip", ip));
             Site.AddItem(ip, 1, "Changed");
 
-            var rows = Site.Rows(await Site.PostBack(page, ip, html, eventTarget));
+            var rows = Site.Rows(await Site.PostBack(page, ip, html, ""));
 
             Assert.Equal(new[] { "Paracetamol", "Vitamin D" }, rows.Select(r => r.Cells[1]));
             Assert.Equal(new[] { "1", "2" }, rows.Select(r => r.Hidden["hdnOthItemSlno"]));

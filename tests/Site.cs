@@ -50,20 +50,28 @@ namespace DischargePrescription.Tests
             return html;
         }
 
-        /// <summary>Posts the form of <paramref name="html"/> back, as a browser would for the event target.</summary>
-        public static async Task<string> PostBack(string page, string ipNo, string html, string eventTarget)
+        /// <summary>
+        /// Posts the form of <paramref name="html"/> back, as a browser would for the event target,
+        /// with the fields <paramref name="set"/> (by name) in place of what the form holds.
+        /// </summary>
+        public static async Task<string> PostBack(string page, string ipNo, string html, string eventTarget,
+                                                  params (string Name, string Value)[] set)
         {
             var fields = Regex.Matches(html, Input).Select(m => m.Value)
                 .Where(tag => !Regex.IsMatch(tag, "type=\"(image|submit|button)\""))
                 .Select(tag => (Name: Attribute(tag, "name"), Value: Attribute(tag, "value") ?? ""))
-                .Where(f => f.Name != null && f.Name != "__EVENTTARGET")
-                .Append((Name: "__EVENTTARGET", Value: eventTarget))
+                .Where(f => f.Name != null && f.Name != "__EVENTTARGET" && !set.Any(s => s.Name == f.Name))
+                .Append((Name: "__EVENTTARGET", Value: eventTarget)).Concat(set)
                 .Select(f => new KeyValuePair<string, string>(f.Name, f.Value));
             var response = await Client.PostAsync(BaseUrl + page + "?IPNo=" + ipNo, new FormUrlEncodedContent(fields));
             var result = await response.Content.ReadAsStringAsync();
             Assert.True(response.IsSuccessStatusCode, result);
             return result;
         }
+
+        /// <summary>The name of the first input in <paramref name="html"/> whose name ends in "$" and <paramref name="id"/>.</summary>
+        public static string Name(string html, string id) =>
+            Regex.Matches(html, Input).Select(m => Attribute(m.Value, "name")).First(name => name != null && name.EndsWith("$" + id));
 
         static string Attribute(string tag, string name)
         {
