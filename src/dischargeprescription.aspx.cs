@@ -1,6 +1,7 @@
 using Microsoft.VisualBasic;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Prescription;
@@ -81,8 +82,10 @@ public partial class EMR_DischargePrescription : System.Web.UI.Page
                 slno = Math.Max(slno, (int)row["OthItemSlno"]);
             }
             // The keypress filters run only in the browser: a dosage or period that is not a number is 0.
+            // A comma is no thousands separator in a dosage, so "2,5" is not read as 25.
             decimal dosage;
-            decimal.TryParse(FieldValue(e.Item, "txtFooterOthDosage"), out dosage);
+            decimal.TryParse(FieldValue(e.Item, "txtFooterOthDosage"), NumberStyles.Number & ~NumberStyles.AllowThousands,
+                             CultureInfo.CurrentCulture, out dosage);
             int period;
             int.TryParse(FieldValue(e.Item, "txtFooterOthPeriod"), out period);
             HtmlSelect unit = (HtmlSelect)e.Item.FindControl("cmbFooterOthPeriod");

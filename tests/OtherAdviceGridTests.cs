@@ -29,13 +29,16 @@ namespace DischargePrescription.Tests
                                  ("hidFootOthRouteCode", "PO"), ("txtFootOthRemark", "at night"), ("txtFooterOthPeriod", "3"));
             Assert.DoesNotContain("Cough", Regex.Match(html, "<input[^>]*\\$txtFooterOthMedName\"[^>]*>").Value);
             html = await AddItem(ip, html, ("txtFooterOthMedName", "Vitamin C"), ("txtFooterOthDosage", "1..5"), ("txtFooterOthPeriod", ""));
+            html = await AddItem(ip, html, ("txtFooterOthMedName", "Iron"), ("txtFooterOthDosage", "2,5"));
 
             var rows = Site.Rows(html);
-            Assert.Equal(new[] { "Paracetamol", "Cough syrup", "Vitamin C" }, rows.Select(r => r.Cells[1]));
-            Assert.Equal(new[] { "1", "2", "3" }, rows.Select(r => r.Hidden["hdnOthItemSlno"]));
+            Assert.Equal(new[] { "Paracetamol", "Cough syrup", "Vitamin C", "Iron" }, rows.Select(r => r.Cells[1]));
+            Assert.Equal(new[] { "1", "2", "3", "4" }, rows.Select(r => r.Hidden["hdnOthItemSlno"]));
             Assert.Equal(new[] { "2", "Cough syrup", "10", "Thrice daily", "TDS", "Oral", "PO", "at night", "3", "", "" },
                          rows[1].Hidden.Values);
             Assert.Equal(("", "", "0", "0"), (rows[2].Cells[2], rows[2].Cells[6], rows[2].Hidden["hdnOthDosage"], rows[2].Hidden["hdnOthPeriod"]));
+            // A comma is not a decimal point here, nor may it be read as a thousands separator.
+            Assert.Equal(("", "0"), (rows[3].Cells[2], rows[3].Hidden["hdnOthDosage"]));
             Assert.Equal(new[] { "Paracetamol" }, Site.Rows(await Site.Get(Site.EmrPage, ip)).Select(r => r.Cells[1]));
         }
 
